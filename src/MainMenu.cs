@@ -446,7 +446,6 @@ public class MainMenu : MonoBehaviour
 	public void Modesbackbutton()
 	{
 		MainMenuPanel.SetActive(true);
-		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
 		HardModes.SetActive(false);
@@ -791,7 +790,7 @@ public class MainMenu : MonoBehaviour
 	{
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
-		PracticeModes.SetActive(true);
+		PracticeModes.SetActive(false);
 		HardModes.SetActive(false);
 		Argentena.SetActive(false);
 		Brazeel.SetActive(true);

@@ -57,6 +57,8 @@ public class MenuTests : GameTest
 		Assert.Contains("interstitial ca-app-pub-3940256099942544/1033173712 shown", Output.ToString());
 		Enter("Play", "ArgentenaCounterySelectionButton", "EasyModesSelectionButton", "LevelSelectionBackButton");
 		Assert.Equal(new[] { "Back", "MainMenuPanel" }, Screens());
+		Enter("ArgentenaCounterySelectionButton", "Modesbackbutton");
+		Assert.Equal(new[] { "Back", "MainMenuPanel" }, Screens());
 	}
 
 	[Fact]
@@ -68,10 +70,7 @@ public class MenuTests : GameTest
 		{
 			Enter(new[] { "Argentena", "Barazeel", "England", "France", "Germany", "Itlay", "Purtagal", "Spain",
 				"Swezerland", "Turky", "Uru", "USA" }[i - 1] + "ForwardButton");
-			if (i > 1)
-			{
-				Assert.Equal(new[] { "Back", Host.Countries[i % 12] }.OrderBy(n => n), Screens());
-			}
+			Assert.Equal(new[] { "Back", Host.Countries[i % 12] }.OrderBy(n => n), Screens());
 		}
 		for (int i = 12; i >= 1; i--)
 		{
