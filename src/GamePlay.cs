@@ -323,7 +323,7 @@ public class GamePlay : MonoBehaviour {
 	
 	public void mainMenuBtn(){
 		
-		Application.LoadLevel(1);
+		Application.LoadLevel(0);
 	}
 
 	public void Rate(){

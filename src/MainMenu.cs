@@ -1586,10 +1586,10 @@ public class MainMenu : MonoBehaviour
 		// The interstitial is requested first, while this scene is still loaded, and the scene
 		// load follows. Every level button below keeps this order.
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		// The easy build index is the level number plus one, so LevelButtonEasy1 loads 2 and
-		// LevelButtonEasy10 loads 11. Reordering scenes in the build settings changes which level
+		// The easy build index is the level number, so LevelButtonEasy1 loads 1 and
+		// LevelButtonEasy10 loads 10. Reordering scenes in the build settings changes which level
 		// each button opens.
-		Application.LoadLevel(2);
+		Application.LoadLevel(1);
 		// Application.LoadLevel does not switch scenes in the middle of this method. The SetActive
 		// calls below still run, and the panel state they set holds until the new scene replaces
 		// this one.
@@ -1617,7 +1617,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy2()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(3);
+		Application.LoadLevel(2);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1642,7 +1642,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy3()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(4);
+		Application.LoadLevel(3);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1667,7 +1667,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy4()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(5);
+		Application.LoadLevel(4);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1692,7 +1692,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy5()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(6);
+		Application.LoadLevel(5);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1717,7 +1717,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy6()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(7);
+		Application.LoadLevel(6);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1742,7 +1742,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy7()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(8);
+		Application.LoadLevel(7);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1767,7 +1767,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy8()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(9);
+		Application.LoadLevel(8);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1792,7 +1792,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy9()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(10);
+		Application.LoadLevel(9);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1817,7 +1817,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonEasy10()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(11);
+		Application.LoadLevel(10);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1842,9 +1842,9 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard1()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		// The hard build index is the level number plus eleven, so LevelButtonHard1 loads 12 and
-		// LevelButtonHard10 loads 21. This range starts right after the easy range ends at 11.
-		Application.LoadLevel(12);
+		// The hard build index is the level number plus ten, so LevelButtonHard1 loads 11 and
+		// LevelButtonHard10 loads 20. This range starts right after the easy range ends at 10.
+		Application.LoadLevel(11);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1869,7 +1869,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard2()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(13);
+		Application.LoadLevel(12);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1894,7 +1894,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard3()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(14);
+		Application.LoadLevel(13);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1919,7 +1919,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard4()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(15);
+		Application.LoadLevel(14);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1944,7 +1944,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard5()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(16);
+		Application.LoadLevel(15);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1969,7 +1969,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard6()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(17);
+		Application.LoadLevel(16);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -1994,7 +1994,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard7()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(18);
+		Application.LoadLevel(17);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -2019,7 +2019,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard8()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(19);
+		Application.LoadLevel(18);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -2044,7 +2044,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard9()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(20);
+		Application.LoadLevel(19);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);
@@ -2069,7 +2069,7 @@ public class MainMenu : MonoBehaviour
 	public void LevelButtonHard10()
 	{
 		_forEachAdPlugin.Instance.ShowInterstitialUnity();
-		Application.LoadLevel(21);
+		Application.LoadLevel(20);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
 		PracticeModes.SetActive(false);

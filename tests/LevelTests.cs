@@ -60,7 +60,9 @@ public class LevelTests : GameTest
 	[Fact]
 	public void G4_WinShowsCompleteAndRaisesProgress()
 	{
-		var level = Level(1);
+		Start();
+		Enter("LevelButtonEasy1");
+		var level = Host.Script<GamePlay>();
 		for (int i = 0; i < 10; i++)
 		{
 			Enter("GoalsIncrement");
@@ -72,6 +74,10 @@ public class LevelTests : GameTest
 		Assert.True(level.gameObject.GetComponent<AudioSource>().mute);
 		Assert.Contains("interstitial ca-app-pub-3940256099942544/1033173712 shown", Output.ToString());
 		Assert.Equal(2, PlayerPrefs.GetInt("ELevels"));
+		Enter("mainMenuBtn");
+		Assert.Equal(0, Application.loadedLevel);
+		Assert.False(Active("ELock[0]"));
+		Assert.True(Active("ELock[1]"));
 		PlayerPrefs.SetInt("HLevels", 15);
 		Host.Load(11);
 		for (int i = 0; i < 5; i++)
@@ -139,6 +145,8 @@ public class LevelTests : GameTest
 		Assert.Equal("0 / 20", Host.Script<GamePlay>().GoalsLabel.text);
 		Enter("NexttBtn");
 		Assert.Equal(6, Application.loadedLevel);
+		Enter("mainMenuBtn");
+		Assert.Equal(0, Application.loadedLevel);
 		Enter("Rate");
 		Assert.Contains("[Application] open https://play.google.com/store/apps/details?id=com.example.kickgame", Output.ToString());
 	}

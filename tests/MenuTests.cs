@@ -117,6 +117,14 @@ public class MenuTests : GameTest
 		Assert.Contains("[Unity Ads] video shown", Output.ToString());
 		Assert.Equal(21, Application.loadedLevel);
 		Assert.Equal(300f, Host.Script<GamePlay>().Timer);
+		Host.Load(0);
+		Enter("LevelButtonEasy1");
+		Assert.Equal(1, Application.loadedLevel);
+		Assert.Equal(80f, Host.Script<GamePlay>().Timer);
+		Assert.Equal("0 / 10", Host.Script<GamePlay>().GoalsLabel.text);
+		Host.Load(0);
+		Enter("LevelButtonHard10");
+		Assert.Equal(20, Application.loadedLevel);
 	}
 
 	[Fact]
