@@ -75,11 +75,11 @@ public class Host
 			level.WallPlayersMainMaterial = new[] { new Material { name = "WallPlayers" } };
 			level.WallPalayersTextures = Countries.Select(c => new Texture { name = c }).ToArray();
 		}
-		foreach (var script in Scripts.ToList())
+		foreach (var script in Scripts)
 		{
 			Call(script, "Awake");
 		}
-		foreach (var script in Scripts.ToList())
+		foreach (var script in Scripts)
 		{
 			Call(script, "Start");
 		}
@@ -138,7 +138,7 @@ public class Host
 	public void Frame(float seconds)
 	{
 		Time.unscaledDeltaTime = seconds;
-		foreach (var script in Scripts.ToList())
+		foreach (var script in Scripts)
 		{
 			Call(script, "Update");
 		}

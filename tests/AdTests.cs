@@ -71,7 +71,9 @@ public class AdTests : GameTest
 	{
 		Start(GameMode.Live);
 		Assert.Equal(0, Count("banner added"));
-		Enter("frame 0.1", "frame 0.1");
+		Enter("frame 0.1");
+		_forEachAdPlugin.Instance.HandleOnAdFailedToLoad(null, null);
+		Assert.Equal(2, Count("Admob banner not available"));
 		Assert.Equal(1, Count("[StartApp] AUTOMATIC banner added at TOP"));
 		Start();
 		Enter("frame 0.1");

@@ -9,6 +9,14 @@ public class LevelTests : GameTest
 		return Host.Script<GamePlay>();
 	}
 
+	void Goals(int count)
+	{
+		for (int i = 0; i < count; i++)
+		{
+			Enter("GoalsIncrement");
+		}
+	}
+
 	[Fact]
 	public void G1_StartSetsLimitsPlayerAndHud()
 	{
@@ -46,10 +54,7 @@ public class LevelTests : GameTest
 	public void G3_FortyGoalsShowTheirPanelAndFreeze()
 	{
 		var level = Level(21);
-		for (int i = 0; i < 39; i++)
-		{
-			Enter("GoalsIncrement");
-		}
+		Goals(39);
 		Assert.False(Active("FortyGoalsPanel"));
 		Enter("GoalsIncrement");
 		Assert.Equal("40 / 40", level.GoalsLabel.text);
@@ -63,10 +68,7 @@ public class LevelTests : GameTest
 		Start();
 		Enter("LevelButtonEasy1");
 		var level = Host.Script<GamePlay>();
-		for (int i = 0; i < 10; i++)
-		{
-			Enter("GoalsIncrement");
-		}
+		Goals(10);
 		Enter("frame 0.1");
 		Assert.True(Active("CompletePanel"));
 		Assert.False(Active("HUD"));
@@ -80,10 +82,7 @@ public class LevelTests : GameTest
 		Assert.True(Active("ELock[1]"));
 		PlayerPrefs.SetInt("HLevels", 15);
 		Host.Load(11);
-		for (int i = 0; i < 5; i++)
-		{
-			Enter("GoalsIncrement");
-		}
+		Goals(5);
 		Enter("frame 0.1");
 		Assert.True(Active("CompletePanel"));
 		Assert.Equal(15, PlayerPrefs.GetInt("HLevels"));
@@ -94,10 +93,7 @@ public class LevelTests : GameTest
 	{
 		var level = Level(1);
 		Enter("frame 79.9");
-		for (int i = 0; i < 10; i++)
-		{
-			Enter("GoalsIncrement");
-		}
+		Goals(10);
 		Enter("frame 1");
 		Assert.True(Active("CompletePanel"));
 		Assert.False(Active("FailedPanel"));
@@ -108,10 +104,7 @@ public class LevelTests : GameTest
 	public void G4_LastLevelOfAGroupUnlocksNothing()
 	{
 		Level(10);
-		for (int i = 0; i < 40; i++)
-		{
-			Enter("GoalsIncrement");
-		}
+		Goals(40);
 		Enter("frame 0.1");
 		Assert.True(Active("CompletePanel"));
 		Assert.Equal(1, PlayerPrefs.GetInt("ELevels"));

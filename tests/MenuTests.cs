@@ -11,6 +11,8 @@ public class MenuTests : GameTest
 		"Argentena", "Barazeel", "England", "France", "Germany", "Itlay",
 		"Purtagal", "Spain", "SwezerLand", "Turky", "Uru", "USA"
 	};
+	static readonly string[] ForwardButtons = CountryButtons.Select(b => b == "SwezerLand" ? "Swezerland" : b).ToArray();
+	static readonly string[] BackButtons = CountryButtons.Select(b => b == "USA" ? "Usa" : b).ToArray();
 
 	[Fact]
 	public void M1_FirstRunSeedsProgressAndShowsEveryLock()
@@ -68,14 +70,12 @@ public class MenuTests : GameTest
 		Enter("Play");
 		for (int i = 1; i <= 12; i++)
 		{
-			Enter(new[] { "Argentena", "Barazeel", "England", "France", "Germany", "Itlay", "Purtagal", "Spain",
-				"Swezerland", "Turky", "Uru", "USA" }[i - 1] + "ForwardButton");
+			Enter(ForwardButtons[i - 1] + "ForwardButton");
 			Assert.Equal(new[] { "Back", Host.Countries[i % 12] }.OrderBy(n => n), Screens());
 		}
 		for (int i = 12; i >= 1; i--)
 		{
-			Enter(new[] { "Argentena", "Barazeel", "England", "France", "Germany", "Itlay", "Purtagal", "Spain",
-				"SwezerLand", "Turky", "Uru", "Usa" }[i % 12] + "BackButton");
+			Enter(BackButtons[i % 12] + "BackButton");
 			Assert.Equal(new[] { "Back", Host.Countries[i - 1] }.OrderBy(n => n), Screens());
 		}
 	}
