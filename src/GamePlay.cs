@@ -13,6 +13,7 @@ public class GamePlay : MonoBehaviour {
 	int adscount;
 	int ab;
 	bool lavelFailed;
+	bool levelCompleted;
 
 	
 	void Start () {
@@ -249,8 +250,11 @@ public class GamePlay : MonoBehaviour {
 	void Update () {
 		// The completion check runs before this frame's time is subtracted. A target reached while
 		// Timer is still above zero counts as a win even if this frame's decrement would take it
-		// to zero.
-		LevelCompleteSystem();
+		// to zero. Once the level is won the check stops, so the win is shown once.
+		if(!levelCompleted)
+		{
+			LevelCompleteSystem();
+		}
 		Timer -= Time.deltaTime;
 		// The int cast binds before the division, so the whole seconds are split. For example,
 		// Timer 125.37 gives 2 minutes, 5 seconds and fraction 37, shown as "02:05:37".
@@ -338,6 +342,7 @@ public class GamePlay : MonoBehaviour {
 	
 	public void LevelComplete()
 	{
+		levelCompleted = true;
 		_forEachAdPlugin.Instance.ShowInterstital ();
 		Time.timeScale = 0f;
 		GamePlayArray[0].SetActive(false);
@@ -360,8 +365,7 @@ public class GamePlay : MonoBehaviour {
 	
 	
 	/// <summary>
-	/// This is polled every frame from Update, so once a level is won the branch matches again on
-	/// later frames as well.
+	/// This is polled every frame from Update until the level is won.
 	/// </summary>
 	public void LevelCompleteSystem()
 	{

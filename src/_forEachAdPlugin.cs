@@ -306,8 +306,8 @@ public class _forEachAdPlugin : MonoBehaviour
     void InitializeUnityAd()
     {
         Debug.Log("InitializeUnityAd Called.");
-        // The true argument puts Unity Ads in test mode whatever gameMode is.
-        Advertisement.Initialize(unityAdId, true);
+        // Unity Ads runs in test mode only when gameMode is Test.
+        Advertisement.Initialize(unityAdId, gameMode == GameMode.Test);
     }
 
     public bool IsRewardedAvailable()

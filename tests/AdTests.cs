@@ -22,6 +22,7 @@ public class AdTests : GameTest
 		Start(GameMode.Live);
 		Assert.Contains("[AdMob] banner BannerLeftAndriod at TopLeft failed to load", Output.ToString());
 		Assert.False(_forEachAdPlugin.Instance.IsAdmobAvailable());
+		Assert.DoesNotContain("in test mode", Output.ToString());
 	}
 
 	[Fact]

@@ -69,12 +69,13 @@ public class LevelTests : GameTest
 		Enter("LevelButtonEasy1");
 		var level = Host.Script<GamePlay>();
 		Goals(10);
-		Enter("frame 0.1");
+		Enter("frame 0.1", "frame 0.1");
 		Assert.True(Active("CompletePanel"));
 		Assert.False(Active("HUD"));
 		Assert.Equal(0f, Time.timeScale);
 		Assert.True(level.gameObject.GetComponent<AudioSource>().mute);
-		Assert.Contains("interstitial ca-app-pub-3940256099942544/1033173712 shown", Output.ToString());
+		Assert.Equal(1, Count("interstitial ca-app-pub-3940256099942544/1033173712 shown"));
+		Assert.DoesNotContain("[StartApp] interstitial", Output.ToString());
 		Assert.Equal(2, PlayerPrefs.GetInt("ELevels"));
 		Enter("mainMenuBtn");
 		Assert.Equal(0, Application.loadedLevel);
