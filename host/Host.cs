@@ -129,7 +129,13 @@ public class Host
 		{
 			Console.WriteLine("error: " + (e.InnerException ?? e).Message);
 		}
-		if (Application.levelToLoad >= 0)
+		if (Application.levelToLoad > 21)
+		{
+			// As in the engine, a scene that is not in the build is not loaded.
+			Console.WriteLine("error: scene " + Application.levelToLoad + " is not in the build");
+			Application.levelToLoad = -1;
+		}
+		else if (Application.levelToLoad >= 0)
 		{
 			Load(Application.levelToLoad);
 		}
