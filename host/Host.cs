@@ -61,7 +61,7 @@ public class Host
 			}
 			menu.ELock = Enumerable.Range(0, 9).Select(i => Make("ELock[" + i + "]")).ToArray();
 			menu.HLock = Enumerable.Range(0, 9).Select(i => Make("HLock[" + i + "]")).ToArray();
-			Add<_forEachAdPlugin>("_forEachAdPlugin").gameMode = gameMode;
+			Add<AdsManager>("AdsManager").gameMode = gameMode;
 		}
 		else
 		{

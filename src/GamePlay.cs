@@ -296,7 +296,7 @@ public class GamePlay : MonoBehaviour {
 		public void PauseBtn(){
 				// The ad is requested before time is frozen and the HUD is swapped for the pause
 				// panel.
-				_forEachAdPlugin.Instance.ShowInterstitialUnity ();
+				AdsManager.Instance.ShowInterstitialUnity ();
 		Time.timeScale = 0f;
 			gameObject.GetComponent<AudioSource> ().mute = true;
 
@@ -315,7 +315,7 @@ public class GamePlay : MonoBehaviour {
 		GamePlayArray[2].SetActive(false);
 		GamePlayArray[3].SetActive(false);
 		// Hides the ad element that may be shown while paused.
-		_forEachAdPlugin.Instance.HideNativeleft ();
+		AdsManager.Instance.HideNativeleft ();
 	}
 
 
@@ -343,7 +343,7 @@ public class GamePlay : MonoBehaviour {
 	public void LevelComplete()
 	{
 		levelCompleted = true;
-		_forEachAdPlugin.Instance.ShowInterstital ();
+		AdsManager.Instance.ShowInterstital ();
 		Time.timeScale = 0f;
 		GamePlayArray[0].SetActive(false);
 		GamePlayArray[1].SetActive(false);
@@ -355,7 +355,7 @@ public class GamePlay : MonoBehaviour {
 	public void LevelFailed()
 	{
 		// The audio stays unmuted here. The caller in Update mutes it after this returns.
-		_forEachAdPlugin.Instance.ShowInterstital ();
+		AdsManager.Instance.ShowInterstital ();
 		Time.timeScale = 0f;
 		GamePlayArray[0].SetActive(false);
 		GamePlayArray[1].SetActive(false);

@@ -366,7 +366,7 @@ public class MainMenu : MonoBehaviour
 	{
 		// This is ShowInterstital, a different member from the ShowInterstitialUnity call used by
 		// the level buttons.
-		_forEachAdPlugin.Instance.ShowInterstital();
+		AdsManager.Instance.ShowInterstital();
 		Back.SetActive(false);
 		Time.timeScale = 1f;
 		MainMenuPanel.SetActive(true);
@@ -1558,7 +1558,7 @@ public class MainMenu : MonoBehaviour
 	/// </summary>
 	public void LevelButtonPratice()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(21);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1585,7 +1585,7 @@ public class MainMenu : MonoBehaviour
 	{
 		// The interstitial is requested first, while this scene is still loaded, and the scene
 		// load follows. Every level button below keeps this order.
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		// The easy build index is the level number, so LevelButtonEasy1 loads 1 and
 		// LevelButtonEasy10 loads 10. Reordering scenes in the build settings changes which level
 		// each button opens.
@@ -1616,7 +1616,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy2()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(2);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1641,7 +1641,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy3()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(3);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1666,7 +1666,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy4()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(4);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1691,7 +1691,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy5()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(5);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1716,7 +1716,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy6()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(6);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1741,7 +1741,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy7()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(7);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1766,7 +1766,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy8()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(8);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1791,7 +1791,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy9()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(9);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1816,7 +1816,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonEasy10()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(10);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1841,7 +1841,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard1()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		// The hard build index is the level number plus ten, so LevelButtonHard1 loads 11 and
 		// LevelButtonHard10 loads 20. This range starts right after the easy range ends at 10.
 		Application.LoadLevel(11);
@@ -1868,7 +1868,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard2()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(12);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1893,7 +1893,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard3()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(13);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1918,7 +1918,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard4()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(14);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1943,7 +1943,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard5()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(15);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1968,7 +1968,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard6()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(16);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -1993,7 +1993,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard7()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(17);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -2018,7 +2018,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard8()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(18);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -2043,7 +2043,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard9()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(19);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);
@@ -2068,7 +2068,7 @@ public class MainMenu : MonoBehaviour
 
 	public void LevelButtonHard10()
 	{
-		_forEachAdPlugin.Instance.ShowInterstitialUnity();
+		AdsManager.Instance.ShowInterstitialUnity();
 		Application.LoadLevel(20);
 		MainMenuPanel.SetActive(false);
 		EasyMode.SetActive(false);

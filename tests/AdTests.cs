@@ -6,14 +6,14 @@ public class AdTests : GameTest
 	public void A1_AwakeInTestModeLoadsAndShowsTheTestAds()
 	{
 		Start();
-		var first = _forEachAdPlugin.Instance;
+		var first = AdsManager.Instance;
 		Assert.Contains("[AdMob] banner ca-app-pub-3940256099942544/6300978111 at TopLeft shown", Output.ToString());
 		Assert.Contains("[AdMob] banner ca-app-pub-3940256099942544/6300978111 at TopRight shown", Output.ToString());
 		Assert.Contains("[Unity Ads] initialised UnityId in test mode", Output.ToString());
 		Assert.Contains("[StartApp] splash shown", Output.ToString());
 		Assert.True(first.IsAdmobAvailable());
 		Host.Load(0);
-		Assert.Same(first, _forEachAdPlugin.Instance);
+		Assert.Same(first, AdsManager.Instance);
 	}
 
 	[Fact]
@@ -21,7 +21,7 @@ public class AdTests : GameTest
 	{
 		Start(GameMode.Live);
 		Assert.Contains("[AdMob] banner BannerLeftAndriod at TopLeft failed to load", Output.ToString());
-		Assert.False(_forEachAdPlugin.Instance.IsAdmobAvailable());
+		Assert.False(AdsManager.Instance.IsAdmobAvailable());
 		Assert.DoesNotContain("in test mode", Output.ToString());
 	}
 
@@ -31,7 +31,7 @@ public class AdTests : GameTest
 		Start();
 		Enter("ShowInterstital");
 		Assert.Equal(1, Count("1033173712 shown"));
-		Assert.False(_forEachAdPlugin.Instance.IsAdmobAvailable());
+		Assert.False(AdsManager.Instance.IsAdmobAvailable());
 		Enter("ShowInterstital", "ShowInterstitialUnity");
 		Assert.Equal(1, Count("[Unity Ads] video shown"));
 		Assert.Equal(0, Count("[StartApp] interstitial"));
@@ -59,10 +59,10 @@ public class AdTests : GameTest
 	public void A4_RewardedVideoIsShownOnceAndLogged()
 	{
 		Start();
-		Assert.True(_forEachAdPlugin.Instance.IsRewardedAvailable());
+		Assert.True(AdsManager.Instance.IsRewardedAvailable());
 		Enter("ShowUnityRewardedVideo");
 		Assert.Contains("Video completed -", Output.ToString());
-		Assert.False(_forEachAdPlugin.Instance.IsRewardedAvailable());
+		Assert.False(AdsManager.Instance.IsRewardedAvailable());
 		Enter("ShowUnityRewardedVideo");
 		Assert.Contains("[LogError] Video failed to show", Output.ToString());
 	}
@@ -73,7 +73,7 @@ public class AdTests : GameTest
 		Start(GameMode.Live);
 		Assert.Equal(0, Count("banner added"));
 		Enter("frame 0.1");
-		_forEachAdPlugin.Instance.HandleOnAdFailedToLoad(null, null);
+		AdsManager.Instance.HandleOnAdFailedToLoad(null, null);
 		Assert.Equal(2, Count("Admob banner not available"));
 		Assert.Equal(1, Count("[StartApp] AUTOMATIC banner added at TOP"));
 		Start();

@@ -121,7 +121,7 @@ public class LevelTests : GameTest
 		Assert.True(Active("PausePanel"));
 		Assert.False(Active("HUD"));
 		Assert.True(level.gameObject.GetComponent<AudioSource>().mute);
-		_forEachAdPlugin.Instance.ShowNativeleft();
+		AdsManager.Instance.ShowNativeleft();
 		Enter("ResumeBtn", "frame 1");
 		Assert.Equal("01:18:00", level.TimerLabel.text);
 		Assert.True(Active("HUD"));

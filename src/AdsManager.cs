@@ -7,7 +7,7 @@ using UnityEngine.Advertisements;
 /// Singleton component that sets up AdMob banners, medium-rectangle ads and interstitials, with
 /// fallback from AdMob to Unity Ads to StartApp.
 /// </summary>
-public class _forEachAdPlugin : MonoBehaviour
+public class AdsManager : MonoBehaviour
 {
     #region Header AND variables
     [Header("Environment")]
@@ -15,7 +15,7 @@ public class _forEachAdPlugin : MonoBehaviour
     /// <summary>
     /// Only the first instance to wake is stored here. Later copies never replace it.
     /// </summary>
-    public static _forEachAdPlugin Instance = null;
+    public static AdsManager Instance = null;
 
     private InterstitialAd interstitial;
     private BannerView bannerTop, bannerLeft, bannerRight;
