@@ -179,14 +179,11 @@ public class AdsManager : MonoBehaviour
     void InitNativeLeft()
     {
 
-        // The ad is created and loaded once, then reused on later shows. The Android id always
-        // replaces the iOS one.
+        // The ad is created and loaded once, then reused on later shows.
         if (nativeLeft == null)
         {
-            var id = nativeLeftIOS;
             Debug.Log("Native Left For Andriod");
-            id = nativeLeftAndriod;
-            nativeLeft = new BannerView(id, AdSize.MediumRectangle, AdPosition.BottomLeft);
+            nativeLeft = new BannerView(nativeLeftAndriod, AdSize.MediumRectangle, AdPosition.BottomLeft);
             AdRequest request = GetRequest();
             // Load the banner with the request.
             nativeLeft.LoadAd(request);
@@ -200,10 +197,8 @@ public class AdsManager : MonoBehaviour
 
         if (nativeRight == null)
         {
-            var id = nativeRightIOS;
-            id = nativeRightAndriod;
             Debug.Log("Native Right For Andriod");
-            nativeRight = new BannerView(id, AdSize.MediumRectangle, AdPosition.BottomRight);
+            nativeRight = new BannerView(nativeRightAndriod, AdSize.MediumRectangle, AdPosition.BottomRight);
             AdRequest request = GetRequest();
             // Load the banner with the request.
             nativeRight.LoadAd(request);
