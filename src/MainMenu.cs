@@ -909,7 +909,7 @@ public class MainMenu : MonoBehaviour
 		HardModes.SetActive(false);
 		Argentena.SetActive(false);
 		Brazeel.SetActive(false);
-		England.SetActive(England);
+		England.SetActive(true);
 		France.SetActive(false);
 		Germany.SetActive(false);
 		Itlay.SetActive(false);

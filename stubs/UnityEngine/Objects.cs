@@ -7,14 +7,6 @@ namespace UnityEngine
 	public class Object
 	{
 		public string name;
-
-		/// <summary>
-		/// As in the engine, an object reference tests true when the object exists.
-		/// </summary>
-		public static implicit operator bool(Object obj)
-		{
-			return !ReferenceEquals(obj, null);
-		}
 	}
 
 	public class Component : Object
